@@ -59,6 +59,8 @@ namespace SampleScripts.Tests
             Assert.Contains("<h2>Welcome to ASP.NET MVC!</h2>", html);
             Assert.Equal(2, Regex.Matches(html, "<option selected=\"selected\" value=\"US\">United States</option>").Count);
             Assert.Equal(2, Regex.Matches(html, "<option selected=\"selected\" value=\"CO\">Colarado</option>").Count);
+            foreach (var option in new[] { "BR\">Brazil", "IE\">Ireland", "AK\">Alaska", "AZ\">Arizona" })
+                Assert.Equal(2, Regex.Matches(html, "<option value=\"" + option + "</option>").Count);
             Assert.Matches("<input [^>]*id=\"BillingAddressSimilarToPrimary\"", html);
             Assert.DoesNotMatch("<input [^>]*checked[^>]*id=\"BillingAddressSimilarToPrimary\"", html);
             Assert.Matches("data-val-required=\" Name is a required field. Please enter the contact name\" id=\"Address_BillingAddress_Name\"", html);

@@ -20,8 +20,8 @@ namespace SampleScripts.Controllers
             {
                 new Coutry {CountryName = "Afganisthan", CountryCode="AF" },
                 new Coutry { CountryName="Australia", CountryCode="AU" },
-                new Coutry { CountryName="Brazil", CountryCode = "BZ" },
-                new Coutry { CountryName="Ireland", CountryCode = "IR" },
+                new Coutry { CountryName="Brazil", CountryCode = "BR" },
+                new Coutry { CountryName="Ireland", CountryCode = "IE" },
                 new Coutry { CountryName="India", CountryCode = "IN"},
                  new Coutry { CountryName="United Kingdom", CountryCode = "UK"},
                   new Coutry { CountryName="United States", CountryCode = "US"}
@@ -31,8 +31,8 @@ namespace SampleScripts.Controllers
 
             IList<State> states = new List<State>
             {
-               new State { StateName = "Alaska", StateCode="AL" },
-               new State { StateName="Arizona", StateCode="AR" },
+               new State { StateName = "Alaska", StateCode="AK" },
+               new State { StateName="Arizona", StateCode="AZ" },
                new State { StateName="Colarado", StateCode="CO" },
                new State { StateName="California", StateCode="CA" },
                new State { StateName="Texas", StateCode="TX"},
