@@ -60,17 +60,17 @@ namespace SampleScripts.Controllers
 
             // "US" must equal a CountryCode above to be preselected. If nothing matches, no item
             // is marked selected.
-            SelectList countries1 = new SelectList(countrylist, "Value", "Text", "US");
-            var dates = new List<SelectListItem>();
+            SelectList countrySelectList = new SelectList(countrylist, "Value", "Text", "US");
+            var statelist = new List<SelectListItem>();
            
 
-            dates.Add(
+            statelist.Add(
                    new SelectListItem { Value = "0", Text = "--Select--", Selected = true }
                );
             foreach (var state in states)
             {
 
-                dates.Add(
+                statelist.Add(
 
 
                         new SelectListItem { Value = state.StateCode, Text = state.StateName }
@@ -81,13 +81,13 @@ namespace SampleScripts.Controllers
             }
 
             // "CO" matches the Colarado entry. Change it together with the list.
-            SelectList states1 = new SelectList(dates, "Value", "Text", "CO");
+            SelectList stateSelectList = new SelectList(statelist, "Value", "Text", "CO");
 
             
             
             BasicInformationModel model = new BasicInformationModel();
-            model.Country = countries1;
-            model.State = states1;
+            model.Country = countrySelectList;
+            model.State = stateSelectList;
             // These codes repeat the list defaults so the address starts out matching the
             // drop-downs.
             CustomerAddress billingAddress = new CustomerAddress { City = "", CountryCode = "US", StateProvinceCode = "CO", Name = "" };
