@@ -27,7 +27,7 @@ namespace SampleScripts.Tests
     public class App : IDisposable
     {
         static readonly string Built = new Uri(typeof(AppHost).Assembly.CodeBase).LocalPath;
-        static readonly string Folder = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(Built), "../../../../src"));
+        static readonly string Folder = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(Built), "../../../../SampleScripts"));
         static readonly string Copy = Path.Combine(Folder, "bin", Path.GetFileName(Built));
         public readonly AppHost Host;
 
